@@ -87,7 +87,7 @@ namespace ElneRen
             this.Controls.Add(btnBuy);
 
             btnDeactivate = new System.Windows.Forms.Button();
-            btnDeactivate.Text = ElneRen.Properties.Lang.BtnDeactivate;
+            btnDeactivate.Text = Lang.BtnDeactivate;
             btnDeactivate.Location = new System.Drawing.Point(20, 180);
             btnDeactivate.Size = new System.Drawing.Size(390, 35);
             btnDeactivate.BackColor = System.Drawing.Color.IndianRed;
@@ -115,7 +115,7 @@ namespace ElneRen
             this.Controls.Add(lblStatus);
 
             System.Windows.Forms.GroupBox grpDebug = new System.Windows.Forms.GroupBox();
-            grpDebug.Text = ElneRen.Properties.Lang.LicenseDetails;
+            grpDebug.Text = Lang.LicenseDetails;
             grpDebug.Location = new System.Drawing.Point(20, 290);
             grpDebug.Size = new System.Drawing.Size(390, 230);
             grpDebug.ForeColor = System.Drawing.Color.DimGray;
@@ -124,7 +124,7 @@ namespace ElneRen
             lblUsage = new System.Windows.Forms.Label();
             lblUsage.Location = new System.Drawing.Point(10, 20);
             lblUsage.Size = new System.Drawing.Size(370, 30);
-            lblUsage.Text = ElneRen.Properties.Lang.DataFetching;
+            lblUsage.Text = Lang.DataFetching;
             lblUsage.Font = new System.Drawing.Font("Segoe UI", 9, System.Drawing.FontStyle.Bold);
             lblUsage.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             grpDebug.Controls.Add(lblUsage);
@@ -132,7 +132,7 @@ namespace ElneRen
             lblDebugReg = new System.Windows.Forms.Label();
             lblDebugReg.Location = new System.Drawing.Point(10, 60);
             lblDebugReg.Size = new System.Drawing.Size(370, 50);
-            lblDebugReg.Text = ElneRen.Properties.Lang.RecordsChecking;
+            lblDebugReg.Text = Lang.RecordsChecking;
             lblDebugReg.BackColor = System.Drawing.Color.WhiteSmoke;
             lblDebugReg.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             grpDebug.Controls.Add(lblDebugReg);
@@ -140,7 +140,7 @@ namespace ElneRen
             lblDebugServer = new System.Windows.Forms.Label();
             lblDebugServer.Location = new System.Drawing.Point(10, 120);
             lblDebugServer.Size = new System.Drawing.Size(370, 100);
-            lblDebugServer.Text = ElneRen.Properties.Lang.WaitingServerConnection;
+            lblDebugServer.Text = Lang.WaitingServerConnection;
             lblDebugServer.BackColor = System.Drawing.Color.White;
             lblDebugServer.ForeColor = System.Drawing.Color.Black;
             lblDebugServer.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -170,8 +170,8 @@ namespace ElneRen
 
             if (!hasKey)
             {
-                lblDebugServer.Text = ElneRen.Properties.Lang.NoActiveLicenseKey;
-                lblUsage.Text = ElneRen.Properties.Lang.TrialVersion;
+                lblDebugServer.Text = Lang.NoActiveLicenseKey;
+                lblUsage.Text = Lang.TrialVersion;
                 return;
             }
 
@@ -198,7 +198,7 @@ namespace ElneRen
                             // stored expiry.
                             UpdateExpiryUI();
 
-                            lblUsage.Text = string.Format(ElneRen.Properties.Lang.LicUsageInfo, used, limit);
+                            lblUsage.Text = string.Format(Lang.LicUsageInfo, used, limit);
                             // Red once every seat is taken, e.g. used 3 of limit 3; green while
                             // below, e.g. 2 of 3. With limit 0, any usage count shows red.
                             lblUsage.ForeColor = used >= limit ? System.Drawing.Color.Red : System.Drawing.Color.Green;
@@ -227,7 +227,7 @@ namespace ElneRen
                 {
                     this.Invoke(new MethodInvoker(() =>
                     {
-                        lblDebugServer.Text = ElneRen.Properties.Lang.ServerConnectionError + ex.Message;
+                        lblDebugServer.Text = Lang.ServerConnectionError + ex.Message;
                     }));
                 }
             });
@@ -252,18 +252,18 @@ namespace ElneRen
                     // counts as expired from midnight onward.
                     if (expiryDate < DateTime.Now)
                     {
-                        lblExpiry.Text = ElneRen.Properties.Lang.LicenseExpired;
+                        lblExpiry.Text = Lang.LicenseExpired;
                         lblExpiry.ForeColor = System.Drawing.Color.Red;
                     }
                     else
                     {
-                        lblExpiry.Text = ElneRen.Properties.Lang.LicenseRenewalDate + expiryDate.ToShortDateString();
+                        lblExpiry.Text = Lang.LicenseRenewalDate + expiryDate.ToShortDateString();
                         lblExpiry.ForeColor = System.Drawing.Color.Gray;
                     }
                 }
                 else
                 {
-                    lblExpiry.Text = ElneRen.Properties.Lang.LicenseRenewalDate + expiryStr;
+                    lblExpiry.Text = Lang.LicenseRenewalDate + expiryStr;
                     lblExpiry.ForeColor = System.Drawing.Color.Gray;
                 }
             }
@@ -271,7 +271,7 @@ namespace ElneRen
             {
                 if (!string.IsNullOrEmpty(storedKey))
                 {
-                    lblExpiry.Text = ElneRen.Properties.Lang.LicenseTypeLifetime;
+                    lblExpiry.Text = Lang.LicenseTypeLifetime;
                     lblExpiry.ForeColor = System.Drawing.Color.DarkGreen;
                 }
                 else
@@ -288,7 +288,7 @@ namespace ElneRen
 
             btnActivate.Enabled = false;
             lblStatus.ForeColor = System.Drawing.Color.Blue;
-            lblStatus.Text = ElneRen.Properties.Lang.LicenseStatusChecking;
+            lblStatus.Text = Lang.LicenseStatusChecking;
             // Activation runs on the UI thread; pumping messages once here lets the "checking"
             // text and disabled button paint before the blocking call. Other queued input, such as
             // a second click, may also be processed now.
@@ -320,13 +320,13 @@ namespace ElneRen
 
         private void BtnDeactivate_Click(object sender, EventArgs e)
         {
-            DialogResult result = MessageBox.Show(ElneRen.Properties.Lang.DeactivateConfirm, "ElneRen",
+            DialogResult result = MessageBox.Show(Lang.DeactivateConfirm, "ElneRen",
                 MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
 
             if (result == DialogResult.Yes)
             {
                 lblStatus.ForeColor = System.Drawing.Color.Blue;
-                lblStatus.Text = ElneRen.Properties.Lang.ConnectingToServer;
+                lblStatus.Text = Lang.ConnectingToServer;
                 btnDeactivate.Enabled = false;
                 // Same reasoning as activation: repaint before the blocking server call. The
                 // button stays disabled on success; the refresh decides its visibility.

@@ -1,0 +1,46 @@
+using System.Drawing;
+using System.Windows.Forms;
+using Xunit;
+
+namespace ElneRen.Tests
+{
+    public class LicenseFormTests
+    {
+        [Fact]
+        public void NewInstallOpensWithTheTrialTextsAndNoKey()
+        {
+            using (new NewInstall())
+            using (LicenseForm form = new LicenseForm())
+            {
+                form.Show();
+                Assert.Equal("", Ui.Field<TextBox>(form, "txtKey").Text);
+                Assert.Equal(Lang.TrialVersion, Ui.Field<Label>(form, "lblUsage").Text);
+                Assert.Equal(Lang.NoActiveLicenseKey, Ui.Field<Label>(form, "lblDebugServer").Text);
+                Assert.Equal("", Ui.Field<Label>(form, "lblExpiry").Text);
+                Assert.False(Ui.Field<Button>(form, "btnDeactivate").Visible);
+                Assert.False(form.IsAuthenticated);
+            }
+        }
+
+        [Fact]
+        public void ActivateDoesNothingWithAnEmptyBoxAndShowsTheRefusalWithAKey()
+        {
+            using (new NewInstall())
+            using (LicenseForm form = new LicenseForm())
+            {
+                form.Show();
+                Label status = Ui.Field<Label>(form, "lblStatus");
+                Ui.Field<TextBox>(form, "txtKey").Text = "   ";
+                Ui.Click(form, "btnActivate");
+                Assert.Equal("", status.Text);
+
+                Ui.Field<TextBox>(form, "txtKey").Text = "TEST-KEY-0000";
+                Ui.Click(form, "btnActivate");
+                Assert.StartsWith(Lang.LicenseError, status.Text);
+                Assert.Equal(Color.Red, status.ForeColor);
+                Assert.False(form.IsAuthenticated);
+                Assert.Equal("", LicenseManager.GetStoredKey());
+            }
+        }
+    }
+}
