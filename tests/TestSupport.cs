@@ -15,6 +15,7 @@ namespace ElneRen.Tests
         public static T Field<T>(object owner, string name)
         {
             Type type = owner as Type ?? owner.GetType();
+            while (type.GetField(name, Any) == null) type = type.BaseType;
             return (T)type.GetField(name, Any).GetValue(owner is Type ? null : owner);
         }
 
@@ -29,6 +30,18 @@ namespace ElneRen.Tests
         public static void Click(Control owner, string button)
         {
             Field<Button>(owner, button).PerformClick();
+        }
+
+        /// <summary>
+        /// Answers a folder or file dialog as a user does: the path chosen, then OK. Under Mono the
+        /// dialog's form keeps its dialog in the field owner.
+        /// </summary>
+        public static void Choose(Form dialog, string path)
+        {
+            object owner = Field<object>(dialog, "owner");
+            if (owner is FolderBrowserDialog folder) { folder.SelectedPath = path; dialog.DialogResult = DialogResult.OK; return; }
+            Field<ComboBox>(owner, "fileNameComboBox").Text = path;
+            Field<Button>(owner, "openSaveButton").PerformClick();
         }
 
         /// <summary>Pumps the message loop until the condition holds or the time is up.</summary>
@@ -68,6 +81,10 @@ namespace ElneRen.Tests
 
         public Dialogs(DialogResult result) : this(form => form.DialogResult = result) { }
 
+        /// <summary>A folder or file dialog gets the path, every message box the result.</summary>
+        public Dialogs(string path, DialogResult result)
+            : this(form => { if (form.GetType().Name == "DialogForm") Ui.Choose(form, path); else form.DialogResult = result; }) { }
+
         public Dialogs(Action<Form> answer)
         {
             timer.Tick += (s, e) =>
@@ -76,7 +93,7 @@ namespace ElneRen.Tests
                 {
                     if (!form.Modal || !form.Visible || !answered.Add(form)) continue;
                     PropertyInfo message = form.GetType().GetProperty("UIAMessage", BindingFlags.NonPublic | BindingFlags.Instance);
-                    Messages.Add(message != null ? (string)message.GetValue(form) : form.Text);
+                    if (form.GetType().Name != "DialogForm") Messages.Add(message != null ? (string)message.GetValue(form) : form.Text);
                     answer(form);
                 }
             };

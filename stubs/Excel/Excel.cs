@@ -3,7 +3,6 @@
 // to ClosedXML, so that SaveAs writes a real .xlsx file. It is no COM object: the caller's
 // Marshal.ReleaseComObject throws under Mono after the file is written.
 using System;
-using System.Drawing;
 using ClosedXML.Excel;
 
 namespace Microsoft.Office.Core
@@ -93,7 +92,7 @@ namespace Microsoft.Office.Interop.Excel
             set { ((Range)this[RowIndex, ColumnIndex]).block.Value = value; }
         }
 
-        public IXLFont Font => block.Style.Font;
+        public Font Font => new Font(block.Style.Font);
         public Interior Interior => new Interior(block.Style.Fill);
         public double ColumnWidth { set { ((IXLColumn)block).Width = value; } }
         public double RowHeight { set { ((IXLRow)block).Height = value; } }
@@ -124,13 +123,21 @@ namespace Microsoft.Office.Interop.Excel
         public void AutoFit() { sheet.Columns().AdjustToContents(); }
     }
 
+    public class Font
+    {
+        private readonly IXLFont font;
+        internal Font(IXLFont font) { this.font = font; }
+
+        public bool Bold { set { font.Bold = value; } }
+    }
+
     public class Interior
     {
         private readonly IXLFill fill;
         internal Interior(IXLFill fill) { this.fill = fill; }
 
         /// <summary>An OLE colour, as ColorTranslator.ToOle gives it.</summary>
-        public object Color { set { fill.BackgroundColor = XLColor.FromColor(ColorTranslator.FromOle(Convert.ToInt32(value))); } }
+        public object Color { set { fill.BackgroundColor = XLColor.FromColor(System.Drawing.ColorTranslator.FromOle(Convert.ToInt32(value))); } }
     }
 
     public class Shapes
