@@ -3,11 +3,14 @@
 // A part (*.sldprt) is a UTF-8 text file with one custom property a line, Name=Value.
 // An assembly (*.sldasm) lists one component a line, as a path relative to the assembly's folder;
 // a line that starts with '-' is a suppressed component.
+// Its window (see Program.cs) holds the add-in's menu items and task panes, and nothing else.
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Windows.Forms;
+using Microsoft.VisualBasic;
 using SolidWorks.Interop.swconst;
 
 namespace SolidWorks.Interop.sldworks
@@ -15,6 +18,46 @@ namespace SolidWorks.Interop.sldworks
     public class SldWorks
     {
         private readonly List<ModelDoc2> openDocs = new List<ModelDoc2>();
+        internal readonly Form window = new Form { Text = "SolidWorks (stand-in)", Width = 1000, Height = 800 };
+        private readonly MenuStrip menus = new MenuStrip();
+        private readonly TabControl taskPanes = new TabControl { Dock = DockStyle.Fill };
+        private object addinCallbacks;
+
+        public SldWorks()
+        {
+            window.Controls.Add(taskPanes);
+            window.Controls.Add(menus);
+            window.MainMenuStrip = menus;
+        }
+
+        /// <summary>The object whose public methods the add-in's menu items call.</summary>
+        public bool SetAddinCallbackInfo2(long ModuleHandle, object AddinCallbacks, int Cookie)
+        {
+            addinCallbacks = AddinCallbacks;
+            return true;
+        }
+
+        /// <summary>
+        /// MenuItem is "item@menu": the item goes into that menu of the window, made when it is
+        /// missing, and a click calls the callback method by its name. Shown for every document type.
+        /// </summary>
+        public int AddMenuItem5(int DocumentType, int Cookie, string MenuItem, int Position, string CallbackFunction, string EnableMethod, string HintString, object BitmapFilePath)
+        {
+            string[] names = MenuItem.Split('@');
+            ToolStripMenuItem menu = menus.Items.OfType<ToolStripMenuItem>().FirstOrDefault(m => m.Text == names[1]);
+            if (menu == null) menus.Items.Add(menu = new ToolStripMenuItem(names[1]));
+            object callbacks = addinCallbacks;
+            ToolStripMenuItem item = new ToolStripMenuItem(names[0]) { ToolTipText = HintString };
+            item.Click += (s, e) => callbacks.GetType().GetMethod(CallbackFunction).Invoke(callbacks, null);
+            menu.DropDownItems.Add(item);
+            return menu.DropDownItems.Count - 1;
+        }
+
+        /// <summary>A task pane: a tab of the window's task-pane area.</summary>
+        public TaskpaneView CreateTaskpaneView2(string Bitmap, string ToolTip)
+        {
+            return new TaskpaneView(taskPanes, ToolTip);
+        }
 
         /// <summary>The last document opened through OpenDoc6, until it is closed.</summary>
         public ModelDoc2 ActiveDoc { get; private set; }
@@ -58,6 +101,53 @@ namespace SolidWorks.Interop.sldworks
 
         /// <summary>The stand-in renders no previews: the handle is always 0.</summary>
         public object GetPreviewBitmap(string FilePathName, string ConfigName) { return 0; }
+    }
+
+    public class TaskpaneView
+    {
+        private readonly TabControl taskPanes;
+        private readonly TabPage page;
+
+        internal TaskpaneView(TabControl taskPanes, string toolTip)
+        {
+            this.taskPanes = taskPanes;
+            page = new TabPage(toolTip) { ToolTipText = toolTip };
+            taskPanes.TabPages.Add(page);
+        }
+
+        /// <summary>Creates the loaded class whose [ProgId] is ProgId and puts it in the pane.</summary>
+        public object AddControl(string ProgId, string LicenseKey)
+        {
+            object control = Interaction.CreateObject(ProgId);
+            Display((Control)control);
+            return control;
+        }
+
+        /// <summary>Puts the control whose window handle is given in the pane.</summary>
+        public bool DisplayWindowFromHandlex64(long Handle)
+        {
+            Display(Control.FromHandle(new IntPtr(Handle)));
+            return true;
+        }
+
+        private void Display(Control control)
+        {
+            control.Dock = DockStyle.Fill;
+            page.Controls.Add(control);
+        }
+
+        public bool ShowView()
+        {
+            taskPanes.SelectedTab = page;
+            return true;
+        }
+
+        public bool DeleteView()
+        {
+            taskPanes.TabPages.Remove(page);
+            page.Dispose();
+            return true;
+        }
     }
 
     public class ModelDoc2

@@ -2,7 +2,7 @@
 // SolidWorks stand-in use.
 namespace SolidWorks.Interop.swconst
 {
-    public enum swDocumentTypes_e { swDocPART = 1, swDocASSEMBLY = 2 }
+    public enum swDocumentTypes_e { swDocNONE = 0, swDocPART = 1, swDocASSEMBLY = 2 }
     public enum swOpenDocOptions_e { swOpenDocOptions_Silent = 1 }
     public enum swSaveAsOptions_e { swSaveAsOptions_Silent = 1 }
     public enum swCustomInfoType_e { swCustomInfoText = 30 }

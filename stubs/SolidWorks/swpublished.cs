@@ -1,0 +1,10 @@
+// Stand-in for SolidWorks' add-in interface (SolidWorks.Interop.swpublished).
+namespace SolidWorks.Interop.swpublished
+{
+    /// <summary>What SolidWorks calls on an add-in when it loads and unloads it.</summary>
+    public interface ISwAddin
+    {
+        bool ConnectToSW(object ThisSW, int Cookie);
+        bool DisconnectFromSW();
+    }
+}
