@@ -1,4 +1,7 @@
+using System;
+using System.Diagnostics;
 using System.Drawing;
+using System.IO;
 using System.Windows.Forms;
 using Xunit;
 
@@ -40,6 +43,35 @@ namespace ElneRen.Tests
                 Assert.Equal(Color.Red, status.ForeColor);
                 Assert.False(form.IsAuthenticated);
                 Assert.Equal("", LicenseManager.GetStoredKey());
+            }
+        }
+
+        [Fact]
+        public void BuyOpensTheShopPage()
+        {
+            // Mono runs a URL given to Process.Start as a program path under the working folder:
+            // a script at that path stands in for the browser and notes that it was opened.
+            string folder = Path.Combine(Path.GetTempPath(), "ElneRenTests_" + Guid.NewGuid().ToString("N"));
+            string page = Path.Combine(folder, Ui.Field<string>(typeof(LicenseForm), "BUY_URL").Replace("//", "/"));
+            Directory.CreateDirectory(Path.GetDirectoryName(page));
+            File.WriteAllText(page, "#!/bin/sh\ntouch \"$0.opened\"\n");
+            Process.Start("chmod", "+x \"" + page + "\"").WaitForExit();
+            string before = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = folder;
+            try
+            {
+                using (new NewInstall())
+                using (LicenseForm form = new LicenseForm())
+                {
+                    form.Show();
+                    Ui.Click(form, "btnBuy");
+                }
+                Assert.True(Ui.WaitFor(() => File.Exists(page + ".opened")));
+            }
+            finally
+            {
+                Environment.CurrentDirectory = before;
+                Directory.Delete(folder, true);
             }
         }
     }
