@@ -24,6 +24,7 @@ namespace ElneRen
         private Timer monitorTimer;
 
         private Process swProcess;
+        private bool isCleaning;
         private const int TIMER_INTERVAL = 2000; // 2 seconds
 
         // Performance Counter for accurate Private Working Set
@@ -257,10 +258,10 @@ namespace ElneRen
                         {
                             lblLimitWarning.Visible = false;
                             // Auto cleaning runs on every tick while usage stays at or above the
-                            // limit, so it can repeat every two seconds. Cleaning calls this tick
-                            // handler again, which can clean again if usage is still over the
-                            // limit.
-                            PerformMemoryCleaning(true);
+                            // limit, so it can repeat every two seconds. The re-measure that
+                            // cleaning runs, and any tick during its message pumping, only
+                            // measures and does not clean again.
+                            if (!isCleaning) PerformMemoryCleaning(true);
                         }
                         else
                         {
@@ -308,8 +309,9 @@ namespace ElneRen
                 {
                     // The return value is ignored, so the status reports cleaning even when
                     // trimming failed for a process, for example due to insufficient access
-                    // rights.
-                    EmptyWorkingSet(p.Handle);
+                    // rights. The process object is disposed so the handle opened here is
+                    // released.
+                    using (p) EmptyWorkingSet(p.Handle);
                     cleaned = true;
                 }
 
@@ -329,10 +331,15 @@ namespace ElneRen
 
                     // Pumping messages here lets the label updates paint before the re-measure;
                     // any queued events, including this timer's tick, can run during this call.
-                    System.Windows.Forms.Application.DoEvents();
-                    // Re-measure at once so the display reflects the trimmed working set instead
-                    // of waiting up to two seconds.
-                    MonitorTimer_Tick(null, null);
+                    isCleaning = true;
+                    try
+                    {
+                        System.Windows.Forms.Application.DoEvents();
+                        // Re-measure at once so the display reflects the trimmed working set
+                        // instead of waiting up to two seconds.
+                        MonitorTimer_Tick(null, null);
+                    }
+                    finally { isCleaning = false; }
                 }
             }
             catch

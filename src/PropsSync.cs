@@ -415,7 +415,8 @@ namespace ElneRen
                             // An empty cell deletes the property from the file. A value that looks
                             // like a dimension reference and has no quotes is wrapped in quotes
                             // with "@" and the document title appended. For example, D1@Sketch1 in
-                            // a part titled Plate becomes "D1@Sketch1@Plate", quotes included.
+                            // a part titled Plate becomes "D1@Sketch1@Plate", quotes included. Text
+                            // with a dot after the "@", such as an email address, is kept as it is.
                             if (!string.IsNullOrEmpty(val)) { cpm.Add2(currName, (int)swCustomInfoType_e.swCustomInfoText, ""); string setVal = val; if (IsDimensionRequest(setVal) && !setVal.Contains("\"")) setVal = "\"" + setVal + "@" + doc.GetTitle() + "\""; cpm.Set2(currName, setVal); } else { cpm.Delete(currName); }
                         }
                         doc.SetSaveFlag(); int err = 0; int warn = 0; doc.Save3((int)swSaveAsOptions_e.swSaveAsOptions_Silent, ref err, ref warn);
@@ -549,7 +550,7 @@ namespace ElneRen
         /// caller checks for that.
         /// </summary>
         private void SWBaglantisiKontrol() { if (SwApp == null) { try { SwApp = (SldWorks)Marshal.GetActiveObject("SldWorks.Application"); } catch { } } }
-        private bool IsDimensionRequest(string s) { if (string.IsNullOrEmpty(s)) return false; s = s.Trim(); if (s.StartsWith("SW-", StringComparison.OrdinalIgnoreCase)) return true; int at = s.IndexOf("@"); if (at > 0 && at < s.Length - 1) return true; return false; }
+        private bool IsDimensionRequest(string s) { if (string.IsNullOrEmpty(s)) return false; s = s.Trim(); if (s.StartsWith("SW-", StringComparison.OrdinalIgnoreCase)) return true; int at = s.IndexOf("@"); if (at > 0 && at < s.Length - 1 && s.IndexOf('.', at) < 0) return true; return false; }
         protected override void Dispose(bool disposing) { if (disposing && (components != null)) { components.Dispose(); } base.Dispose(disposing); }
 
         private void InitializeComponent()

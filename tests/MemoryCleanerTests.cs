@@ -64,5 +64,18 @@ namespace ElneRen.Tests
             Assert.Matches("^" + string.Format(Lang.MemoryCleanerCleanedTemplate, @"\d\d:\d\d:\d\d") + @" \(Manual\)$", LastAction.Text);
             Assert.Equal(System.Drawing.Color.ForestGreen, LastAction.ForeColor);
         }
+
+        [Fact]
+        public void AutoCleanCleansOnceWhenUsageStaysAtTheLimit()
+        {
+            StartSolidWorks();
+            // Under Mono the usage reads 0 GB, so a 0 GB limit is reached and stays reached after trimming.
+            ComboBox limit = Ui.Field<ComboBox>(cleaner, "cmbThreshold");
+            limit.Items.Add("0 GB");
+            Ui.Field<CheckBox>(cleaner, "chkAutoClean").Checked = true;
+            limit.SelectedItem = "0 GB";
+            Assert.Matches(@" \(Auto\)$", LastAction.Text);
+            Assert.False(Warning.Visible);
+        }
     }
 }

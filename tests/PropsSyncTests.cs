@@ -146,12 +146,13 @@ namespace ElneRen.Tests
             Row("Plate.sldprt").Cells["Material"].Value = "Aluminium";
             Row("Plate.sldprt").Cells["Finish"].Value = "D1@Sketch1";
             Row("Bolt.sldprt").Cells["Finish"].Value = "";
+            Row("Bolt.sldprt").Cells["Material"].Value = "sales@acme.com";
             RenameColumn(Grid.Columns["Mass"].Index, "Weight");
 
             Assert.Equal(new[] { Lang.PropsSyncSaveDone }, Click("btnSave"));
 
             Assert.Equal(new Dictionary<string, string> { { "Material", "Aluminium" }, { "Weight", "2.5" }, { "Finish", "\"D1@Sketch1@Plate.sldprt\"" } }, Stored("Plate.sldprt"));
-            Assert.Equal(new Dictionary<string, string> { { "Material", "Brass" } }, Stored("Bolt.sldprt"));
+            Assert.Equal(new Dictionary<string, string> { { "Material", "sales@acme.com" } }, Stored("Bolt.sldprt"));
             Assert.Equal("\"D1@Sketch1@Plate.sldprt\"", Row("Plate.sldprt").Cells["Finish"].Value);
             Assert.Equal("Weight", Grid.Columns["Weight"].Tag);
         }
