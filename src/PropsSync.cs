@@ -212,7 +212,8 @@ namespace ElneRen
         private void ExportDataToExcel(string filePath, bool includeImages)
         {
             Microsoft.Office.Interop.Excel.Application xlApp = new Microsoft.Office.Interop.Excel.Application();
-            Microsoft.Office.Interop.Excel.Workbook xlWorkbook = xlApp.Workbooks.Add(Type.Missing);
+            Microsoft.Office.Interop.Excel.Workbooks xlWorkbooks = xlApp.Workbooks;
+            Microsoft.Office.Interop.Excel.Workbook xlWorkbook = xlWorkbooks.Add(Type.Missing);
             Microsoft.Office.Interop.Excel.Worksheet xlWorksheet = (Microsoft.Office.Interop.Excel.Worksheet)xlWorkbook.Worksheets[1];
 
             try
@@ -265,6 +266,7 @@ namespace ElneRen
                                     if (hBitmap != 0)
                                     {
                                         finalBitmap = Image.FromHbitmap(new IntPtr(hBitmap));
+                                        DeleteObject(new IntPtr(hBitmap));
                                     }
                                 }
                                 catch { /* SW hatası durumunda API'ye geç */ }
@@ -281,6 +283,7 @@ namespace ElneRen
                                     // The image is copied into a new Bitmap before it is saved to
                                     // a temp PNG. AddPicture reads that file, and the file is
                                     // deleted right after.
+                                    using (finalBitmap)
                                     using (Bitmap src = new Bitmap(finalBitmap))
                                     {
                                         string tempImage = Path.Combine(Path.GetTempPath(), "sw_preview_" + Guid.NewGuid().ToString() + ".png");
@@ -315,11 +318,14 @@ namespace ElneRen
                 // İstenen özel genişlik (Sadece Resim kolonu için sabit genişlik, diğerleri yukarıda AutoFit ile otomatiğe uydu)
                 if (includeImages) { xlWorksheet.Columns[1].ColumnWidth = 10; }
 
-                // The finally block closes the workbook and quits Excel even when saving or
-                // filling the sheet throws, so no hidden Excel process stays open.
+                // The finally block closes the workbook, quits Excel and releases its objects
+                // even when saving or filling the sheet throws, so no hidden Excel process stays
+                // open. Alerts are off, so Excel does not ask again before overwriting a file the
+                // save dialog already confirmed.
+                xlApp.DisplayAlerts = false;
                 xlWorkbook.SaveAs(filePath, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Microsoft.Office.Interop.Excel.XlSaveAsAccessMode.xlNoChange, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
             }
-            finally { xlWorkbook.Close(Type.Missing, Type.Missing, Type.Missing); xlApp.Quit(); System.Runtime.InteropServices.Marshal.ReleaseComObject(xlWorkbook); System.Runtime.InteropServices.Marshal.ReleaseComObject(xlApp); }
+            finally { xlWorkbook.Close(Type.Missing, Type.Missing, Type.Missing); xlApp.Quit(); System.Runtime.InteropServices.Marshal.ReleaseComObject(xlWorksheet); System.Runtime.InteropServices.Marshal.ReleaseComObject(xlWorkbook); System.Runtime.InteropServices.Marshal.ReleaseComObject(xlWorkbooks); System.Runtime.InteropServices.Marshal.ReleaseComObject(xlApp); GC.Collect(); GC.WaitForPendingFinalizers(); }
         }
 
         /// <summary>
@@ -485,13 +491,15 @@ namespace ElneRen
 
         private string ShowInputDialog(string text, string caption, string defaultValue)
         {
-            Form prompt = new Form() { Width = 350, Height = 160, FormBorderStyle = FormBorderStyle.FixedDialog, Text = caption, StartPosition = FormStartPosition.CenterScreen, MinimizeBox = false, MaximizeBox = false };
-            Label textLabel = new Label() { Left = 20, Top = 20, Text = text, AutoSize = true };
-            TextBox inputBox = new TextBox() { Left = 20, Top = 45, Width = 290, Text = defaultValue };
-            Button confirmation = new Button() { Text = Lang.Confirm, Left = 210, Width = 100, Top = 80, DialogResult = DialogResult.OK };
-            prompt.Controls.Add(textLabel); prompt.Controls.Add(inputBox); prompt.Controls.Add(confirmation); prompt.AcceptButton = confirmation;
-            // Closing the dialog returns an empty string, which the caller treats as no change.
-            return prompt.ShowDialog() == DialogResult.OK ? inputBox.Text.Trim() : "";
+            using (Form prompt = new Form() { Width = 350, Height = 160, FormBorderStyle = FormBorderStyle.FixedDialog, Text = caption, StartPosition = FormStartPosition.CenterScreen, MinimizeBox = false, MaximizeBox = false })
+            {
+                Label textLabel = new Label() { Left = 20, Top = 20, Text = text, AutoSize = true };
+                TextBox inputBox = new TextBox() { Left = 20, Top = 45, Width = 290, Text = defaultValue };
+                Button confirmation = new Button() { Text = Lang.Confirm, Left = 210, Width = 100, Top = 80, DialogResult = DialogResult.OK };
+                prompt.Controls.Add(textLabel); prompt.Controls.Add(inputBox); prompt.Controls.Add(confirmation); prompt.AcceptButton = confirmation;
+                // Closing the dialog returns an empty string, which the caller treats as no change.
+                return prompt.ShowDialog() == DialogResult.OK ? inputBox.Text.Trim() : "";
+            }
         }
 
         private void GridiSifirlaVeBasliklariEkle()

@@ -18,6 +18,9 @@ namespace Microsoft.Office.Interop.Excel
     {
         public Workbooks Workbooks { get; } = new Workbooks();
 
+        /// <summary>No Excel runs behind the stand-in, so it has no prompts to turn off.</summary>
+        public bool DisplayAlerts { get; set; }
+
         /// <summary>No Excel process runs behind the stand-in, so there is nothing to quit.</summary>
         public void Quit() { }
     }
